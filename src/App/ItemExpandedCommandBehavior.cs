@@ -1,9 +1,59 @@
 using System;
 using System.Windows;
+using System.Windows.Input;
 using Microsoft.Practices.Composite.Presentation.Commands;
 
 namespace RelationshipTree.View
 {
+    /// <summary>
+    /// Attached Command property for XAML that runs a command when a node of a MyTreeView is
+    /// expanded.
+    /// </summary>
+    public static class ItemExpanded
+    {
+        /// <summary>
+        /// Keeps one behavior per tree, so assigning Command again reuses it instead of subscribing
+        /// a second expand handler.
+        /// </summary>
+        public static readonly DependencyProperty ItemExpandedBehaviorProperty =
+          DependencyProperty.RegisterAttached("ItemExpandedBehaviorProperty",
+          typeof(ItemExpandedCommandBehavior), typeof(ItemExpanded),
+          null);
+
+        public static readonly DependencyProperty CommandProperty =
+           DependencyProperty.RegisterAttached("Command",
+           typeof(ICommand), typeof(ItemExpanded),
+           new PropertyMetadata(CommandProperty_Changed));
+
+        public static ICommand GetCommand(DependencyObject obj)
+        {
+            return (ICommand)obj.GetValue(CommandProperty);
+        }
+
+        public static void SetCommand(DependencyObject obj, ICommand value)
+        {
+            obj.SetValue(CommandProperty, value);
+        }
+
+        /// <summary>
+        /// Only MyTreeView targets get a behavior; on other elements the value is stored but does
+        /// nothing.
+        /// </summary>
+        private static void CommandProperty_Changed(DependencyObject dependencyObject, DependencyPropertyChangedEventArgs e)
+        {
+            var targetObject = dependencyObject as MyTreeView;
+            if (targetObject != null)
+            {
+                var behavior = targetObject.GetValue(ItemExpandedBehaviorProperty) as ItemExpandedCommandBehavior;
+                if (behavior == null)
+                {
+                    behavior = new ItemExpandedCommandBehavior(targetObject);
+                    targetObject.SetValue(ItemExpandedBehaviorProperty, behavior);
+                }
+                behavior.Command = e.NewValue as ICommand;
+            }
+        }
+    }
 
     /// <summary>
     /// Runs its command each time any item in the target tree expands, passing that item's

@@ -1,3 +1,6 @@
+using Microsoft.Xrm.Sdk;
+using Microsoft.Xrm.Sdk.Query;
+
 namespace RelationshipTree.CrmSdk
 {
     /// <summary>

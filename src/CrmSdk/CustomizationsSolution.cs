@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
+using Microsoft.Xrm.Sdk.Query;
 
 
 namespace RelationshipTree.CrmSdk
