@@ -77,7 +77,7 @@ namespace RelationshipTree.View
         /// Placeholder node without EntityName or RecordId, so clicking it passes empty values to
         /// OpenForm.
         /// </summary>
-        private void AddDummyChild(HierarchicalViewModel<RecordItem> node)
+        internal static void AddDummyChild(HierarchicalViewModel<RecordItem> node)
         {
             HierarchicalViewModel<RecordItem> child = new HierarchicalViewModel<RecordItem>(
                 new RecordItem
