@@ -44,14 +44,21 @@ namespace RelationshipTree.View
             var targetObject = dependencyObject as MyTreeView;
             if (targetObject != null)
             {
-                var behavior = targetObject.GetValue(ItemExpandedBehaviorProperty) as ItemExpandedCommandBehavior;
-                if (behavior == null)
-                {
-                    behavior = new ItemExpandedCommandBehavior(targetObject);
-                    targetObject.SetValue(ItemExpandedBehaviorProperty, behavior);
-                }
+                var behavior = GetOrCreateBehavior(targetObject);
                 behavior.Command = e.NewValue as ICommand;
             }
+        }
+
+        private static ItemExpandedCommandBehavior GetOrCreateBehavior(MyTreeView targetObject)
+        {
+            var behavior = targetObject.GetValue(ItemExpandedBehaviorProperty) as ItemExpandedCommandBehavior;
+            if (behavior == null)
+            {
+                behavior = new ItemExpandedCommandBehavior(targetObject);
+                targetObject.SetValue(ItemExpandedBehaviorProperty, behavior);
+            }
+
+            return behavior;
         }
     }
 
