@@ -46,11 +46,11 @@ namespace RelationshipTree.Tests
             };
         }
 
-        private void Add(string entityName, string nameAttribute, string name, string lookup, Guid accountId)
+        private void Add(string entityName, string nameAttribute, string name, string lookup, Guid referred)
         {
             var record = new Entity(entityName) { Id = Guid.NewGuid() };
             record[nameAttribute] = name;
-            record[lookup] = new EntityReference("account", accountId);
+            record[lookup] = new EntityReference("account", referred);
             organization.Records.Add(record);
         }
 
