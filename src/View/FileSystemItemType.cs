@@ -1,5 +1,3 @@
-using RelationshipTree.CrmSdk;
-
 namespace RelationshipTree.View
 {
     /// <summary>
